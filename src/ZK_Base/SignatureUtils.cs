@@ -1,0 +1,8 @@
+using System.Security.Cryptography;
+
+namespace ZK_Base
+{
+    public class SignatureUtils
+    {
+    }
+}
