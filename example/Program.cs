@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
 using ZK_Base.Module;
@@ -23,7 +22,7 @@ namespace ZK_Base.Example
             Console.WriteLine(reply.body.name);
             foreach (var list in new[] { reply.body.classInfos, reply.body.teachClassInfos })
             {
-                foreach (var info in list ?? new List<ClassInfos>())
+                foreach (var info in list)
                 {
                     Console.WriteLine(info.ShowName + "\t" + info.values);
                 }
